@@ -18,6 +18,7 @@ namespace Resource.Tests {
         }
         
         [Theory]
+        [InlineData(typeof(AdminResources), "Admin_User_Index_Model_FullName", "Full name")]
         [InlineData(typeof(CommonResources), "Button_SaveAndClose", "Save & Close")]
         [InlineData(typeof(Resources), "List_Service_id", "ID cuid dịch vụ")]
         public void EveryPropertyReturnsItsText(Type type, string name, string text) {
